@@ -1,7 +1,7 @@
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 
-public class Child
+public partial class Child
 {
     private string name;
     public Child()

@@ -22,7 +22,7 @@ public class Parent
 
 }
 
-public class Child
+public partial class Child
 {
 
 
