@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-packages="mono-devel libmono-system-web-mvc3.0-cil mono-fastcgi-server4 nginx-light"
+packages="mono-devel libmono-system-web-mvc3.0-cil mono-fastcgi-server4 nginx-light sqlite3"
 missing=""
 for p in $packages; do
     dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"

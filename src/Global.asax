@@ -1,0 +1,1 @@
+<%@ Application Inherits="ZentaVo.MvcApplication" Language="C#" %>
