@@ -66,7 +66,7 @@ namespace ZentaVo.Core
             // Attaching marks every column modified, so any field left unset on the passed object
             // overwrites the stored value.
             db.Contatos.Attach(contatos);
-            db.Entry(contatos).State = System.Data.EntityState.Modified;
+            db.Entry(contatos).State = System.Data.Entity.EntityState.Modified;
             db.SaveChanges();
         }
 

@@ -1,0 +1,10 @@
+namespace ZentaVo.Models
+{
+    /// <summary>
+    /// A line of an invoice. Only Entities and the other models name it; no member of it is used
+    /// yet.
+    /// </summary>
+    public class ItemNotaFiscal
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZentaVo.Models
+{
+    /// <summary>
+    /// A packing list. Only Entities and the other models name it; no member of it is used yet.
+    /// </summary>
+    public class RomaneioMestre
+    {
+    }
+}
