@@ -7,6 +7,7 @@ namespace ZentaVo.Models
     /// </summary>
     public class ApontamentoHora
     {
+        public virtual long Id { get; set; }
         public virtual string CodCT { get; set; }
         public virtual long IdEmpresa { get; set; }
         public virtual DateTime Data { get; set; }

@@ -7,6 +7,7 @@ namespace ZentaVo.Models
     /// </summary>
     public class LancamentoContabil
     {
+        public virtual long Id { get; set; }
         public virtual DateTime Data { get; set; }
         public virtual long Filial { get; set; }
         public virtual long? CentroCustos { get; set; }
