@@ -1,7 +1,5 @@
 using System;
 
-namespace Quavofen.Controllers
-{
     public partial class Opcoes
     {
         public void CarregaOpcoesBD()
@@ -1205,4 +1203,3 @@ namespace Quavofen.Controllers
             }
         }
     }
-}

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ZentaVo.Models;
 
-namespace ZentaVo.Controllers
-{
     public partial class Opcoes
     {
 		/// <summary>
@@ -1434,4 +1432,3 @@ namespace ZentaVo.Controllers
                     }				
         }
     }
-}
