@@ -31,8 +31,18 @@ public class ExpressionRewriter : ExpressionVisitor
     {
         Expression to;
         if (node != null && _subst.TryGetValue(node, out to))
-            return to;
+            return to is ConstantExpression && !node.Type.IsAssignableFrom(to.Type) ? Converted((ConstantExpression)to, node.Type) : to;
         return base.Visit(node);
+    }
+
+    /// <summary>
+    /// A constant put in place of an expression of another type, such as the text of a filter for a
+    /// date parameter, is converted to that type (by the current culture).
+    /// </summary>
+    private static Expression Converted(ConstantExpression constant, System.Type type)
+    {
+        var value = constant.Value == null ? null : System.Convert.ChangeType(constant.Value, System.Nullable.GetUnderlyingType(type) ?? type);
+        return Expression.Constant(value, type);
     }
 
     protected override Expression VisitInvocation(InvocationExpression node)

@@ -99,10 +99,9 @@ public static class Filter
             // branch still runs, so callers are expected to check IsEmpty first.
             if (!string.IsNullOrWhiteSpace(Values[0]) && string.IsNullOrWhiteSpace(Values[1]))
             {
-                // With only the start date, the left expression is bound on its own; the value is
-                // shifted back by one day plus one millisecond, so 10/03/2024 becomes 09/03/2024
-                // 00:00:00.001.
-                return ExpressionUtil.RewriteValue<T, DateTime>(leftExpression, leftExpression.Parameters[1], (Values[0] == "" ? Values[0] : (DateTime.Parse(Values[0]).AddDays(-1).AddMilliseconds(1).ToString())));
+                // With only the start date, the left expression is bound on its own, with the start
+                // as entered (midnight), as when both dates are set.
+                return ExpressionUtil.RewriteValue<T, DateTime>(leftExpression, leftExpression.Parameters[1], (Values[0] == "" ? Values[0] : (DateTime.Parse(Values[0]).ToString())));
             }
             else if (string.IsNullOrWhiteSpace(Values[0]) && !string.IsNullOrWhiteSpace(Values[1]))
             {

@@ -1453,5 +1453,11 @@ namespace Idiomas {
 				return ResourceManager.GetString("TipoContabilização", resourceCulture);
 			}
 		}
+		
+		public static string Títulos {
+			get {
+				return ResourceManager.GetString("Títulos", resourceCulture);
+			}
+		}
 	}
 }
