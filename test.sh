@@ -3,9 +3,16 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 ./setup.sh
+# SQLite's native part is served for x86_64 only: elsewhere the database tests, and only those,
+# are left out.
+filter=""
+if [ "$(uname -m)" != x86_64 ]; then
+    filter="Category!=Database"
+    echo "$(uname -m) is not x86_64: no SQLite native build loads here, so the database tests are skipped"
+fi
 run_tests() {
     set +e
-    dotnet test tests/ZentaVo.Tests -nologo 2>&1 | tee /tmp/zentavo-test.log
+    dotnet test tests/ZentaVo.Tests -nologo ${filter:+--filter "$filter"} 2>&1 | tee /tmp/zentavo-test.log
     rc=${PIPESTATUS[0]}
     set -e
 }
