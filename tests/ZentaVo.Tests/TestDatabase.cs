@@ -21,12 +21,12 @@ namespace ZentaVo.Tests
         private readonly string folder = Path.Combine(Path.GetTempPath(), "zentavo-" + Guid.NewGuid().ToString("N"));
 
         /// <summary>
-        /// xunit's own runner, which first starts a context (model and configuration, no database):
-        /// Entity Framework reads App.config once, then; after a test has used System.Web, Mono
-        /// reads the web configuration instead, which lacks the connection string and the
-        /// DbConfiguration. Under a request made up by a test, Mono reads that of the application
-        /// at ".appPath", and fails with none: the tests' folder stands in. Where SQLite's native
-        /// part can't load (not x86_64) no database test runs, and no context starts.
+        /// xunit's runner, with one step first: a context starts (model and configuration, no
+        /// database). Entity Framework reads App.config only then; once a test has used
+        /// System.Web, Mono reads the web configuration instead, which lacks the connection string
+        /// and the DbConfiguration. ".appPath" gives Mono an application folder (the tests') for
+        /// that web configuration, without which it fails under a request made up by a test.
+        /// Off x86_64 SQLite's native part can't load: no database test runs, no context starts.
         /// </summary>
         public class Framework : XunitTestFramework
         {
