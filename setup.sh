@@ -16,4 +16,10 @@ if [ -n "$missing" ]; then
     DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y -q $missing
 fi
 
+# jQuery, which the pages' scripts use, from the npm registry.
+if [ ! -f src/Scripts/jquery.min.js ]; then
+    npm install --no-save --no-audit --no-fund --prefix obj/npm jquery@3.7.1 >/dev/null
+    cp obj/npm/node_modules/jquery/dist/jquery.min.js src/Scripts/
+fi
+
 dotnet build src/ZentaVo.csproj -nologo -v q

@@ -46,6 +46,9 @@ CONF
 export MONO_IOMAP=all
 fastcgi-mono-server4 /applications=/:"$root" /socket=tcp:127.0.0.1:"$fastcgi" > "$run/mono.log" 2>&1 &
 mono_pid=$!
-trap 'kill $mono_pid 2>/dev/null; rm -rf "$run"' EXIT INT TERM
+nginx -c "$run/nginx.conf" &
+nginx_pid=$!
+trap 'kill $mono_pid $nginx_pid 2>/dev/null; wait; rm -rf "$run"' EXIT
+trap 'exit 0' INT TERM
 echo "ZentaVo on http://$address:$port/ (logs in $run)"
-nginx -c "$run/nginx.conf"
+wait -n

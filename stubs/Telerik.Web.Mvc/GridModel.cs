@@ -33,6 +33,13 @@ namespace Telerik.Web.Mvc.Extensions
                 throw new NotSupportedException("This stand-in neither filters nor groups.");
 
             var type = source.ElementType;
+            // Rows handed in as plain objects are sorted by the properties of their own type.
+            var rows = source.Cast<object>().ToList();
+            if (type == typeof(object) && rows.Count > 0)
+            {
+                type = rows[0].GetType();
+                source = ((IEnumerable)typeof(Enumerable).GetMethod("Cast").MakeGenericMethod(type).Invoke(null, new object[] { rows })).AsQueryable();
+            }
             var first = true;
             foreach (var order in (orderBy ?? "").Split(new[] { '~' }, StringSplitOptions.RemoveEmptyEntries))
             {

@@ -82,9 +82,9 @@ using System;
                 case "FINPAG001":
                     {
                         // Convert.ToInt32 uses the current culture. "5" gives 5 and null gives 0.
-                        // An empty string or a value such as "5,0" throws, so a blank tolerance in
-                        // the database stops the load at this option.
-                        _ToleranciaTitulosContasPagar = Convert.ToInt32(valor);
+                        // An empty string, as the default row holds, gives null; a value such as
+                        // "5,0" throws.
+                        _ToleranciaTitulosContasPagar = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion
@@ -92,9 +92,9 @@ using System;
                 // Tt Fin-Contas a Receber:Tolerância do título
                 case "FINREC001":
                     {
-                        // Same conversion as the payables tolerance. Null becomes 0, and an empty
-                        // or non-integer value throws.
-                        _ToleranciaTitulosContasReceber = Convert.ToInt32(valor);
+                        // Same conversion as the payables tolerance. Null becomes 0, an empty value
+                        // null, and a non-integer value throws.
+                        _ToleranciaTitulosContasReceber = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion
@@ -106,7 +106,7 @@ using System;
                         // exceed Int32; for example, a 14-digit number such as 12345678000195 fits
                         // only in a long. Leading zeros are lost in the conversion, so "01234" is
                         // stored as 1234.
-                        _EmpresaContabilidadeConsolidada = Convert.ToInt64(valor);
+                        _EmpresaContabilidadeConsolidada = valor == "" ? (long?)null : Convert.ToInt64(valor);
                         break;
                     }
                 #endregion
@@ -208,7 +208,7 @@ using System;
                 case "PAISNAC00":
                     {
                         // Integer code, converted with the same rules as the language option.
-                        _PaisNacional = Convert.ToInt32(valor);
+                        _PaisNacional = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion
@@ -259,7 +259,7 @@ using System;
                     {
                         // Converted to int with no range check, so a value above 65535 or a
                         // negative one is stored as it is. Null gives 0.
-                        _PortaSmtp = Convert.ToInt32(valor);
+                        _PortaSmtp = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion
@@ -347,7 +347,7 @@ using System;
                     {
                         // The environment is kept as an integer, so "1" becomes 1. A non-numeric
                         // value such as "H" throws here rather than later.
-                        _AmbienteNfe = Convert.ToInt32(valor);
+                        _AmbienteNfe = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion
@@ -678,8 +678,8 @@ using System;
                 //Distrib.Vendas:Dias para valor financeiro
                 case "DIA_CVU00":
                     {
-                        // Integer day count. Null gives 0, and empty text throws.
-                        _DiasParaValorFinanceiro = Convert.ToInt32(valor);
+                        // Integer day count. Null gives 0, and empty text null.
+                        _DiasParaValorFinanceiro = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion
@@ -708,7 +708,7 @@ using System;
                         // Next invoice number for series 1, read as an int. Leading zeros are
                         // dropped ("000123" becomes 123). A value above 2147483647 throws
                         // OverflowException.
-                        _ProximoNumeroNF1 = Convert.ToInt32(valor);
+                        _ProximoNumeroNF1 = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion
@@ -717,7 +717,7 @@ using System;
                 case "PRXNM_NF2":
                     {
                         // Same conversion and limits as series 1.
-                        _ProximoNumeroNF2 = Convert.ToInt32(valor);
+                        _ProximoNumeroNF2 = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion
@@ -726,7 +726,7 @@ using System;
                 case "PRXNM_NF3":
                     {
                         // Same conversion and limits as series 1.
-                        _ProximoNumeroNF3 = Convert.ToInt32(valor);
+                        _ProximoNumeroNF3 = valor == "" ? (int?)null : Convert.ToInt32(valor);
                         break;
                     }
                 #endregion

@@ -9,6 +9,7 @@ namespace ZentaVo.Models
         public virtual string Nome { get; set; }
         public virtual string Cargo { get; set; }
         public virtual string Email { get; set; }
+        public virtual long? CodigoEmpresa { get; set; }
         public virtual Empresa Empresa { get; set; }
     }
 }
