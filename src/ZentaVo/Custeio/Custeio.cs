@@ -59,8 +59,8 @@ namespace ZentaVo.Custeio
                 DataSis = e.DataSis.Value,
                 Quantidade = Devart.Data.Oracle.Entity.OracleFunctions.Nvl((double?)e.Quantidade, 0.0).Value,
                 Valor = Devart.Data.Oracle.Entity.OracleFunctions.Nvl((double?)e.Valor1, 0.0).Value,
-                IdItemEstoqueOrig = e.IdItemEstoqueOrig.Value,
-                IdItemEstoqueDest = e.IdItemEstoqueDest.Value,
+                IdItemEstoqueOrig = e.IdItemEstoqueOrig ?? 0,
+                IdItemEstoqueDest = e.IdItemEstoqueDest ?? 0,
                 CodigoItemOrig = e.ItemEstoqueOrig.CodigoItem,
                 CodigoItemDest = e.ItemEstoqueDest.CodigoItem,
                 QuantidadeItemOrig = Devart.Data.Oracle.Entity.OracleFunctions.Nvl(e.ItemEstoqueOrig.Quantidade, (double?)0.0).Value,
@@ -69,11 +69,11 @@ namespace ZentaVo.Custeio
                 ValorItemDest = (decimal)Devart.Data.Oracle.Entity.OracleFunctions.Nvl((double?)e.ItemEstoqueDest.Custo1, (double?)0.0).Value,
                 TipoDoc1 = e.TipoDoc1,
                 Doc1 =e.Doc1,
-                IdOF = e.AtividadeOrdemFabricacao.IdOf.Value,
+                IdOF = e.AtividadeOrdemFabricacao.IdOf ?? 0,
                 CodigoItemOF = e.AtividadeOrdemFabricacao.CodItem,
                 CodCentroTrabalhoOF = e.AtividadeOrdemFabricacao.CodCentroTrabalho,
                 FlagTTR = e.FlagTTR.Value,
-                IdEstorno =e.IdEstorno.Value
+                IdEstorno =e.IdEstorno ?? 0
             }).ToList();
 
             // Movements of document type "OF" that carry no activity OF id get the OF id and
@@ -269,6 +269,7 @@ namespace ZentaVo.Custeio
 
                 if (custoEstoqueAnterior != null)
                 {
+                    itemEstoque.Quantidade = (decimal)custoEstoqueAnterior.Quantidade;
                     itemEstoque.ValorMaterial = (decimal)custoEstoqueAnterior.ValorMaterial;
                     itemEstoque.ValorMobra = (decimal)custoEstoqueAnterior.ValorMaoDeObra;
                     itemEstoque.atualizaValorMedio();
@@ -281,12 +282,12 @@ namespace ZentaVo.Custeio
                     .Select(e => new { ValorMaterial = e.Sum(x => x.ValorMaterial).Value, ValorMaoDeObra = e.Sum(x => x.ValorMaoDeObra).Value })
                     .SingleOrDefault();
 
-                // When the OF has a row in the previous closing, its stored values replace the
-                // labour value just computed by calculaCustosCC.
+                // When the OF has a row in the previous closing, its stored values open the OF and
+                // the labour value just computed by calculaCustosCC adds to them.
                 if (custoOFAnterior != null)
                 {
                     OF.ValorMaterial = (decimal)custoOFAnterior.ValorMaterial;
-                    OF.ValorMobra = (decimal)custoOFAnterior.ValorMaoDeObra;
+                    OF.ValorMobra += (decimal)custoOFAnterior.ValorMaoDeObra;
                 }
             }
 
@@ -409,8 +410,8 @@ namespace ZentaVo.Custeio
                         else
                             estoqueDest.ValorMaterial += movimentacao.Valor;
                     }
-                    estoqueOrig.atualizaValorMedio();
-                    estoqueDest.atualizaValorMedio();
+                    estoqueOrig?.atualizaValorMedio();
+                    estoqueDest?.atualizaValorMedio();
                 }
             }
             item.avaliado = true;
