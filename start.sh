@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# The start command: installs what is missing, builds, creates the database when it is missing,
-# and serves the application with fastcgi-mono-server4 behind nginx, in the foreground until stopped.
+# The start command: installs what is missing, builds, creates the database (schema and sample
+# data) when it is missing, and serves the application with fastcgi-mono-server4 behind nginx, in
+# the foreground until stopped.
 # ZENTAVO_ADDRESS and ZENTAVO_PORT set where it listens (127.0.0.1:8080), ZENTAVO_FASTCGI_PORT the
 # port between nginx and Mono (9000).
 set -euo pipefail
@@ -13,7 +14,7 @@ port="${ZENTAVO_PORT:-8080}"
 fastcgi="${ZENTAVO_FASTCGI_PORT:-9000}"
 
 if [ -f src/App_Data/ZentaVo.sql ] && [ ! -f src/App_Data/ZentaVo.db ]; then
-    sqlite3 src/App_Data/ZentaVo.db < src/App_Data/ZentaVo.sql
+    cat src/App_Data/ZentaVo.sql src/App_Data/Demonstracao.sql | sqlite3 src/App_Data/ZentaVo.db
 fi
 
 run=$(mktemp -d /tmp/zentavo.XXXXXX)

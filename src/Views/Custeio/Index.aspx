@@ -2,6 +2,7 @@
 <asp:Content ContentPlaceHolderID="TitleContent" runat="server">Custeio</asp:Content>
 <asp:Content ContentPlaceHolderID="MainContent" runat="server">
     <h2>Custeio mensal</h2>
+    <p class="validation-summary-errors"><%: TempData["Erro"] %></p>
     <table class="grid">
         <tr><th>Fechamento</th><th>Data</th><th></th></tr>
         <% foreach (FechamentoMestre f in (IEnumerable<FechamentoMestre>)ViewData["Fechamentos"]) { %>

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Web.Mvc;
 using ZentaVo.Models;
@@ -25,7 +26,14 @@ namespace ZentaVo.Controllers
         public ActionResult Executar(long id)
         {
             var fechamento = new Entities().FechamentosMestres.Find(id);
-            new ZentaVo.Custeio.Custeio().executaCusteio(fechamento);
+            try
+            {
+                new ZentaVo.Custeio.Custeio().executaCusteio(fechamento);
+            }
+            catch (Exception e)
+            {
+                TempData["Erro"] = e.Message;
+            }
             return RedirectToAction("Index", new { id = id });
         }
     }
