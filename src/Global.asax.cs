@@ -1,7 +1,7 @@
 using System;
-using System.Web.Configuration;
 using System.Linq;
 using System.Web;
+using System.Web.Configuration;
 using System.Web.Mvc;
 using System.Web.Routing;
 using ZentaVo.Models;
