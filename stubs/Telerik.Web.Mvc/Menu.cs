@@ -72,9 +72,11 @@ namespace Telerik.Web.Mvc.UI
                         continue;
                     a.MergeAttribute("href", href);
                 }
-                if (item.ImageHtmlAttributes.Count > 0)
+                if (item.ImageUrl != null || item.ImageHtmlAttributes.Count > 0)
                 {
                     var img = new TagBuilder("img");
+                    if (item.ImageUrl != null)
+                        img.MergeAttribute("src", UrlHelper.GenerateContentUrl(item.ImageUrl, viewContext.HttpContext));
                     img.MergeAttributes(item.ImageHtmlAttributes);
                     a.InnerHtml = img.ToString(TagRenderMode.SelfClosing);
                 }
@@ -176,6 +178,12 @@ namespace Telerik.Web.Mvc.UI
             return this;
         }
 
+        public MenuItemBuilder ImageUrl(string url)
+        {
+            item.ImageUrl = url;
+            return this;
+        }
+
         public MenuItemBuilder HtmlAttributes(object attributes)
         {
             MenuItem.Merge(item.HtmlAttributes, attributes);
@@ -203,6 +211,7 @@ namespace Telerik.Web.Mvc.UI
     {
         public string Text { get; set; }
         public string Url { get; set; }
+        public string ImageUrl { get; set; }
         public IDictionary<string, object> HtmlAttributes { get; } = new RouteValueDictionary();
         public IDictionary<string, object> LinkHtmlAttributes { get; } = new RouteValueDictionary();
         public IDictionary<string, object> ImageHtmlAttributes { get; } = new RouteValueDictionary();
