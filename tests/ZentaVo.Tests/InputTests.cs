@@ -147,6 +147,10 @@ namespace ZentaVo.Tests
             Assert.Equal("Este campo é obrigatório", Attr(span, "span", "data-general-required-msg"));
             // The e-mail message is one of the texts of the resource ZentaVo.Idiomas.Atual.
             Assert.Equal("E-mail inválido", Attr(span, "span", "data-email-validate-msg"));
+
+            var telefone = html.InputFor(m => m.Nome).String("Telefone").Options(InputsPadrao.Telefone()).ToString();
+            Assert.Equal("100", Attr(telefone, "span", "data-appearance-width"));
+            Assert.Equal("(99) 9999-9999", Attr(telefone, "span", "data-mask-text"));
         }
     }
 
