@@ -21,6 +21,7 @@ namespace Devart.Data.Oracle.Entity
             SetProviderServices("System.Data.SQLite", services);
             SetProviderServices("System.Data.SQLite.EF6", services);
             SetProviderFactoryResolver(new FactoryResolver());
+            AddInterceptor(new ConstraintErrors());
         }
 
         /// <summary>

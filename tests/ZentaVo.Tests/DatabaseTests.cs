@@ -114,5 +114,24 @@ namespace ZentaVo.Tests
                 Assert.Equal(new[] { 0m, 2.5m, 4m, 0m }, linhas.SelectMany(l => new[] { l.Quantidade, l.QuantidadeItemOrig }));
             }
         }
+
+        [Fact]
+        public void ConstraintErrorsOfTheDatabaseReachOracleErrorWithTheirConstraint()
+        {
+            var semEmpresa = Assert.ThrowsAny<Exception>(() => Contatos.Insert(new Contato { Nome = "ana", CodigoEmpresa = 99 }));
+            Assert.Equal("A empresa do contato não está cadastrada.", OracleError.GetString(semEmpresa));
+
+            Contatos.Insert(new Contato { Nome = "bia", CodigoEmpresa = 1 });
+            using (var db = new Entities())
+            {
+                db.Empresas.Remove(db.Empresas.Single(e => e.Local == 1));
+                Assert.Equal("A empresa não pode ser excluída: há contatos dela.", OracleError.GetString(Assert.ThrowsAny<Exception>(() => db.SaveChanges())));
+            }
+            using (var db = new Entities())
+            {
+                db.Empresas.Add(new Empresa { Local = 1 });
+                Assert.Equal("Já existe uma empresa com este código.", OracleError.GetString(Assert.ThrowsAny<Exception>(() => db.SaveChanges())));
+            }
+        }
     }
 }
