@@ -34,11 +34,10 @@ namespace Telerik.Web.Mvc.Extensions
 
             var type = source.ElementType;
             // Rows handed in as plain objects are sorted by the properties of their own type.
-            var rows = source.Cast<object>().ToList();
-            if (type == typeof(object) && rows.Count > 0)
+            if (type == typeof(object) && source.Cast<object>().Any())
             {
-                type = rows[0].GetType();
-                source = ((IEnumerable)typeof(Enumerable).GetMethod("Cast").MakeGenericMethod(type).Invoke(null, new object[] { rows })).AsQueryable();
+                type = source.Cast<object>().First().GetType();
+                source = ((IEnumerable)typeof(Enumerable).GetMethod("Cast").MakeGenericMethod(type).Invoke(null, new object[] { source })).AsQueryable();
             }
             var first = true;
             foreach (var order in (orderBy ?? "").Split(new[] { '~' }, StringSplitOptions.RemoveEmptyEntries))
