@@ -5,7 +5,10 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
 using Xunit;
+using ZentaVo.Controllers;
 using ZentaVo.Models;
 
 namespace ZentaVo.Tests
@@ -174,6 +177,23 @@ namespace ZentaVo.Tests
             Global.Session.Opcoes = new Opcoes();
             Global.Session.Opcoes.CarregaOpcoesBD();
             Assert.Equal("99.999-9", InputsPadrao.CentroCustoCodigo().Mask.Text);
+        }
+
+        [Fact]
+        public void OptionsPageWithAValueThatDoesNotConvertShowsItsMessageAndSavesNothing()
+        {
+            Global.Session.Opcoes = Carrega();
+            var controller = new OpcoesController();
+            controller.ControllerContext = new ControllerContext(new WebHelper.Context(HttpContext.Current), new RouteData(), controller);
+            var form = new FormCollection { { "PortaSmtp", "abc" }, { "ServidorEmail", "smtp.outro.com.br" }, { "UsaBaixaOF", "S" } };
+            controller.ValueProvider = form.ToValueProvider();
+
+            var novas = (Opcoes)Assert.IsType<ViewResult>(controller.Index(form)).Model;
+
+            Assert.Equal("The value 'abc' is not valid for PortaSmtp.", controller.ModelState["PortaSmtp"].Errors.Single().ErrorMessage);
+            Assert.Equal(new object[] { "smtp.outro.com.br", true }, new object[] { novas.ServidorEmail, novas.UsaBaixaOF });
+            Assert.Equal(new object[] { "", "smtp.provedor.com.br", "N" },
+                new[] { Valor(Opcoes.GetCodigo(o => o.PortaSmtp)), Valor(Opcoes.GetCodigo(o => o.ServidorEmail)), Valor(Opcoes.GetCodigo(o => o.UsaBaixaOF)) });
         }
     }
 

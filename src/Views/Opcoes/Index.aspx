@@ -3,6 +3,7 @@
 <asp:Content ContentPlaceHolderID="MainContent" runat="server">
     <h2>Opções da empresa</h2>
     <p><%: TempData["Mensagem"] %></p>
+    <%= Html.ValidationSummary() %>
     <% using (Html.BeginForm("Index", "Opcoes", FormMethod.Post)) { %>
         <% using (Html.InputBox("PlanoContas")) { %>
             <%= Html.InputFor(m => m.MascaraCentroCustos).String(Opcoes.GetDescricao(m => m.MascaraCentroCustos)) %>

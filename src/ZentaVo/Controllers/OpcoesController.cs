@@ -24,12 +24,15 @@ namespace ZentaVo.Controllers
         {
             var novas = new Opcoes();
             novas.CarregaOpcoesBD();
-            UpdateModel(novas, Textos);
+            bool convertidas = TryUpdateModel(novas, Textos);
             // An emptied text is kept empty, as the defaults are, and not turned into null.
             foreach (string texto in Textos.Where(t => form[t] == "" && typeof(Opcoes).GetProperty(t).PropertyType == typeof(string)))
                 typeof(Opcoes).GetProperty(texto).SetValue(novas, "", null);
             foreach (string flag in Flags)
                 typeof(Opcoes).GetProperty(flag).SetValue(novas, form[flag] != null, null);
+            // A value that does not convert shows the page again with its message, saving nothing.
+            if (!convertidas)
+                return View(novas);
 
             Global.Session.Opcoes.ComparaSalvaOpcoes(novas);
             TempData["Mensagem"] = "Opções gravadas.";
