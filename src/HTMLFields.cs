@@ -292,6 +292,7 @@ public class HTMLFields
 
             hidden.Attributes.Add("type", "hidden");
             hidden.Attributes.Add("name", this.name);
+            hidden.Attributes.Add("value", this.value);
             // The hidden input takes the bare id, so LabelFor points at it and not at the visible
             // text box.
             hidden.Attributes.Add("id", this.id);
@@ -299,9 +300,9 @@ public class HTMLFields
             text.AddCssClass("t-input");
             text.Attributes.Add("type", "text");
             text.Attributes.Add("value", this.value);
-            // The text box and the hidden input share the same name, so both are posted under that
-            // one key.
-            text.Attributes.Add("name", this.name);
+            // The text box is named after the hidden input plus "Text", so only the hidden input is
+            // posted under the field's own key.
+            text.Attributes.Add("name", this.name + "Text");
             // The visible box's id is the hidden id plus "Text", e.g. "x1" becomes "x1Text";
             // client code can find one from the other this way.
             text.Attributes.Add("id", this.id + "Text");

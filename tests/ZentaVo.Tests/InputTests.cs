@@ -79,8 +79,9 @@ namespace ZentaVo.Tests
             var entity = html.InputFor(m => m.Nome).Entity("Contato").ToString();
             Assert.Equal("Ana &amp; Cia", Attr(entity, "input", "value"));
             var labelFor = Attr(entity, "label", "for");
-            Assert.Contains("<input id=\"" + labelFor + "\" name=\"Nome\" type=\"hidden\">", entity);
+            Assert.Contains("<input id=\"" + labelFor + "\" name=\"Nome\" type=\"hidden\" value=\"Ana &amp; Cia\">", entity);
             Assert.Equal(labelFor + "Text", Attr(entity, "input", "id"));
+            Assert.Equal("NomeText", Attr(entity, "input", "name"));
             Assert.Contains("<select id=\"Nome", html.InputFor(m => m.Nome).ComboBox("Lista").ToString());
             Assert.Null(Attr(html.InputFor(m => m.Nome).RadioGroup("Grupo").ToString(), "label", "for"));
         }
