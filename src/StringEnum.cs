@@ -33,7 +33,8 @@ public class StringEnum
 
             if (attrs.Length > 0)
             {
-                _stringValues.Add(value, attrs[0]);
+                lock (_stringValues.SyncRoot)
+                    _stringValues[value] = attrs[0];
                 output = attrs[0].Value;
             }
         }
