@@ -16,13 +16,12 @@ using ZentaVo.Models;
             // This one context tracks every added Opcao, so the single SaveChanges at the end
             // writes all of them together.
             Entities contexto = new Entities();
-                // Holds the codes actually returned by the query. The blocks below only check this
-                // list, not codigos.
+                // Holds every code stored for the company, requested or not. The blocks below only
+                // check this list, not codigos.
                 List<string> opcoesLidas = new List<string> ();
                 // codigos.Contains inside the query becomes an IN list on the database side. The
                 // filter on _empresa keeps rows from other companies from being applied or counted
-                // as read. If codigos is empty, no row matches and every code below is treated as
-                // missing.
+                // as read. If codigos is empty, no row matches and no stored value is applied.
                 var opcoes = from x in contexto.Opcoes
                              where x.CodigoEmpresa == this._empresa && codigos.Contains(x.Codigo)
                              select new { Codigo = x.Codigo, Valor = x.Valor };
@@ -36,6 +35,9 @@ using ZentaVo.Models;
                     // properties directly instead.
                     ConverteBD(opt.Codigo, opt.Valor);
                 }
+                opcoesLidas.AddRange((from x in contexto.Opcoes
+                                      where x.CodigoEmpresa == this._empresa
+                                      select x.Codigo).ToList());
 
                 // Each block follows the same pattern. Add only queues the insert, and the
                 // property is set to the same value written into the row, so this call and later
