@@ -231,6 +231,7 @@ namespace ZentaVo.Models
             CadastroItem.PrazoRecebimento = LocalItem.PrazoRecebimento;
             CadastroItem.ValidadeCusto = LocalItem.ValidadeCusto;
             CadastroItem.PrazoInternoRecebimento = LocalItem.PrazoInternoRecebimento;
+            CadastroItem.PrazoInternoInspecao = LocalItem.PrazoInternoInspecao;
             CadastroItem.PrazoInternoOutro = LocalItem.PrazoInternoOutro;
             // Assigned directly to a non-nullable long, so LocalItem.PrazoFabricacao must already
             // be convertible to long without a cast.
