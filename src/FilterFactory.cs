@@ -145,10 +145,10 @@ public class FilterFactory<T>
     {
         // Unlike the other builders, this one has no typed getter in FilterBox, so callers must
         // keep the returned instance or cast from GetFilters.
-        Filter.Simple<T> thingy = new Filter.Simple<T>(name, caption);
-        Filters.Add(name, thingy);
+        Filter.Simple<T> filter = new Filter.Simple<T>(name, caption);
+        Filters.Add(name, filter);
 
-        return thingy;
+        return filter;
     }
 
 	/// <summary>
