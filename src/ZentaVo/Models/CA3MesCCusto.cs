@@ -43,12 +43,12 @@ namespace ZentaVo.Models {
             }
             set
             {
-                System.Nullable<double> xpoValue = _QuantFunc;
+                System.Nullable<double> oldValue = _QuantFunc;
                 System.Nullable<double> newValue = value;
                 // GetValueOrDefault alone treats null and 0.0 as equal, so HasValue is compared
                 // too. With 0.0 stored, assigning null still stores null, and the reverse also
                 // holds. The other nullable fields use the same rule.
-                if (xpoValue.GetValueOrDefault() != newValue.GetValueOrDefault() || xpoValue.HasValue != newValue.HasValue)
+                if (oldValue.GetValueOrDefault() != newValue.GetValueOrDefault() || oldValue.HasValue != newValue.HasValue)
                 {
                     _QuantFunc = value;
                 }
@@ -64,9 +64,9 @@ namespace ZentaVo.Models {
             }
             set
             {
-                System.Nullable<double> xpoValue = _HTeo;
+                System.Nullable<double> oldValue = _HTeo;
                 System.Nullable<double> newValue = value;
-                if (xpoValue.GetValueOrDefault() != newValue.GetValueOrDefault() || xpoValue.HasValue != newValue.HasValue)
+                if (oldValue.GetValueOrDefault() != newValue.GetValueOrDefault() || oldValue.HasValue != newValue.HasValue)
                 {
                     _HTeo = value;
                 }
@@ -82,9 +82,9 @@ namespace ZentaVo.Models {
             }
             set
             {
-                System.Nullable<double> xpoValue = _HXtra;
+                System.Nullable<double> oldValue = _HXtra;
                 System.Nullable<double> newValue = value;
-                if (xpoValue.GetValueOrDefault() != newValue.GetValueOrDefault() || xpoValue.HasValue != newValue.HasValue)
+                if (oldValue.GetValueOrDefault() != newValue.GetValueOrDefault() || oldValue.HasValue != newValue.HasValue)
                 {
                     _HXtra = value;
                 }
@@ -100,9 +100,9 @@ namespace ZentaVo.Models {
             }
             set
             {
-                System.Nullable<double> xpoValue = _HPerd;
+                System.Nullable<double> oldValue = _HPerd;
                 System.Nullable<double> newValue = value;
-                if (xpoValue.GetValueOrDefault() != newValue.GetValueOrDefault() || xpoValue.HasValue != newValue.HasValue)
+                if (oldValue.GetValueOrDefault() != newValue.GetValueOrDefault() || oldValue.HasValue != newValue.HasValue)
                 {
                     _HPerd = value;
                 }
@@ -118,9 +118,9 @@ namespace ZentaVo.Models {
             }
             set
             {
-                System.Nullable<double> xpoValue = _HReais;
+                System.Nullable<double> oldValue = _HReais;
                 System.Nullable<double> newValue = value;
-                if (xpoValue.GetValueOrDefault() != newValue.GetValueOrDefault() || xpoValue.HasValue != newValue.HasValue)
+                if (oldValue.GetValueOrDefault() != newValue.GetValueOrDefault() || oldValue.HasValue != newValue.HasValue)
                 {
                     _HReais = value;
                 }
@@ -136,9 +136,9 @@ namespace ZentaVo.Models {
             }
             set
             {
-                System.Nullable<double> xpoValue = _CustoDir;
+                System.Nullable<double> oldValue = _CustoDir;
                 System.Nullable<double> newValue = value;
-                if (xpoValue.GetValueOrDefault() != newValue.GetValueOrDefault() || xpoValue.HasValue != newValue.HasValue)
+                if (oldValue.GetValueOrDefault() != newValue.GetValueOrDefault() || oldValue.HasValue != newValue.HasValue)
                 {
                     _CustoDir = value;
                 }
@@ -154,9 +154,9 @@ namespace ZentaVo.Models {
             }
             set
             {
-                System.Nullable<double> xpoValue = _CustoHD;
+                System.Nullable<double> oldValue = _CustoHD;
                 System.Nullable<double> newValue = value;
-                if (xpoValue.GetValueOrDefault() != newValue.GetValueOrDefault() || xpoValue.HasValue != newValue.HasValue)
+                if (oldValue.GetValueOrDefault() != newValue.GetValueOrDefault() || oldValue.HasValue != newValue.HasValue)
                 {
                     _CustoHD = value;
                 }
