@@ -185,9 +185,9 @@ namespace ZentaVo.Custeio
             foreach (long centroCusto in idCC)
             {
                 IQueryable<LancamentoContabil> lancamentoContabilCC = db.LancamentosContabeis.Where(e => e.Data >= FechamentoMestreAnterior.Data && e.Data < FechamentoMestre.Data).Where(e => e.Filial == Global.Session.PropriaEmpresa && e.CentroCustos == centroCusto && e.Aplicacao == null);
-                decimal debito = (decimal)lancamentoContabilCC.Where(e => e.DebitoOuCredito.Equals("C")).GroupBy(x => x.DebitoOuCredito).Select(e => e.Sum(x => x.Valor)).SingleOrDefault();
-                decimal credito = (decimal)lancamentoContabilCC.Where(e => e.DebitoOuCredito.Equals("D")).GroupBy(x => x.DebitoOuCredito).Select(e => e.Sum(x => x.Valor)).SingleOrDefault();
-                CustoTotalDireto += credito - debito;
+                decimal credito = (decimal)lancamentoContabilCC.Where(e => e.DebitoOuCredito.Equals("C")).GroupBy(x => x.DebitoOuCredito).Select(e => e.Sum(x => x.Valor)).SingleOrDefault();
+                decimal debito = (decimal)lancamentoContabilCC.Where(e => e.DebitoOuCredito.Equals("D")).GroupBy(x => x.DebitoOuCredito).Select(e => e.Sum(x => x.Valor)).SingleOrDefault();
+                CustoTotalDireto += debito - credito;
             }
 
             // With no productive hours the indirect rate stays zero, so no indirect cost is spread
@@ -200,9 +200,9 @@ namespace ZentaVo.Custeio
             foreach (CusteioCentroCusto centroCusto in CentrosCustos)
             {
                 IQueryable<LancamentoContabil> lancamentoContabilCC = db.LancamentosContabeis.Where(e => e.Data >= FechamentoMestreAnterior.Data && e.Data < FechamentoMestre.Data).Where(e => e.Filial == Global.Session.PropriaEmpresa && e.CentroCustos == centroCusto.Id);
-                decimal debito = (decimal)lancamentoContabilCC.Where(e => e.DebitoOuCredito.Equals("C")).GroupBy(x => x.DebitoOuCredito).Select(e => e.Sum(x => x.Valor)).SingleOrDefault();
-                decimal credito = (decimal)lancamentoContabilCC.Where(e => e.DebitoOuCredito.Equals("D")).GroupBy(x => x.DebitoOuCredito).Select(e => e.Sum(x => x.Valor)).SingleOrDefault();
-                centroCusto.CustoTotalDireto = credito - debito;
+                decimal credito = (decimal)lancamentoContabilCC.Where(e => e.DebitoOuCredito.Equals("C")).GroupBy(x => x.DebitoOuCredito).Select(e => e.Sum(x => x.Valor)).SingleOrDefault();
+                decimal debito = (decimal)lancamentoContabilCC.Where(e => e.DebitoOuCredito.Equals("D")).GroupBy(x => x.DebitoOuCredito).Select(e => e.Sum(x => x.Valor)).SingleOrDefault();
+                centroCusto.CustoTotalDireto = debito - credito;
                 // The centre total adds its own net postings to its share of the pool. With 2000
                 // of postings, 100 hours and an indirect rate of 5, CustoTotal is 2500 and
                 // CustoHora is 2000 / 100 + 5 = 25.
