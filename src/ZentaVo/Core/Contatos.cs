@@ -52,21 +52,21 @@ namespace ZentaVo.Core
             #endregion
         }
 
-        public static void Insert(Contato contatos)
+        public static void Insert(Contato contato)
         {
             Entities db = new Entities();
-            db.Contatos.Add(contatos);
+            db.Contatos.Add(contato);
             db.SaveChanges();
         }
 
 
-        public static void Update(Contato contatos)
+        public static void Update(Contato contato)
         {
             Entities db = new Entities();
             // Attaching marks every column modified, so any field left unset on the passed object
             // overwrites the stored value.
-            db.Contatos.Attach(contatos);
-            db.Entry(contatos).State = System.Data.Entity.EntityState.Modified;
+            db.Contatos.Attach(contato);
+            db.Entry(contato).State = System.Data.Entity.EntityState.Modified;
             db.SaveChanges();
         }
 
