@@ -11,7 +11,7 @@ public static class ExpressionUtils
     public static Expression<Func<T1, T3>> Combine<T1, T2, T3>(this Expression<Func<T1, T2>> outer,
                                                               Expression<Func<T2, T3>> inner, bool inline)
     {
-        var combination = Expression.Invoke(inner, outer.Body);                                                     //TERCEIRO PASSO, O DE INVOCAR o Func(PERSONAGEM => PERSONAGEM.NOME.STARTWITH("TOR"))
+        var combination = Expression.Invoke(inner, outer.Body);                                                     //INVOCA o Func(PERSONAGEM => PERSONAGEM.NOME.STARTWITH("TOR"))
         Expression body = inline ? new ExpressionRewriter().AutoInline(combination) : combination;     //Se não inline o expression simplificado fica de fora assim (PERSONAGEM) => {t1 => t1.NOME.Startswith("TOR")}(p)
         return Expression.Lambda<Func<T1, T3>>(body, outer.Parameters);
     }
