@@ -161,7 +161,7 @@ public partial class Opcoes
             // Single throws when no row, or more than one row, matches this code for the session
             // company, so a setting missing from the table stops the caller instead of yielding a
             // default. A row whose Valor is null comes back as null.
-            result = (string)db.Opcoes.Single(p => p.Codigo == strOpcao && p.CodigoEmpresa == Global.Session.PropriaEmpresa).Valor;
+            result = db.Opcoes.Single(p => p.Codigo == strOpcao && p.CodigoEmpresa == Global.Session.PropriaEmpresa).Valor;
         }
         catch
         {
@@ -194,7 +194,7 @@ public partial class Opcoes
         {
             // The lookup uses the company in Global.Session, not the _empresa of any instance, so
             // this static read always follows the logged-in company.
-            result = (string)db.Opcoes.Single(p => p.Codigo == strOpcao && p.CodigoEmpresa == Global.Session.PropriaEmpresa).Valor;
+            result = db.Opcoes.Single(p => p.Codigo == strOpcao && p.CodigoEmpresa == Global.Session.PropriaEmpresa).Valor;
             // Both "S" and "1" count as true and every other value, null included, as false. This
             // is wider than ConverteBoolBD, which accepts only "S", so the same stored value can
             // read differently depending on which helper is used.
