@@ -23,6 +23,6 @@ public static class InputFactoryHelper
         // A null model value becomes an empty string, so the factories never receive null.
         string value = Convert.ToString(ModelMetadata.FromLambdaExpression(expression, htmlHelper.ViewData).Model) ?? "";
 
-        return new InputFactory(htmlHelper, GetExpressionName(htmlHelper, expression), value);
+        return new InputFactory(htmlHelper, expressionName, value);
     }
 }
