@@ -57,20 +57,20 @@ public abstract class InputBase : IHtmlString
 
     public override string ToString()
     {
-        TagBuilder form = new TagBuilder("div");
+        TagBuilder divInput = new TagBuilder("div");
         TagBuilder divCaption = new TagBuilder("div");
         TagBuilder label = new TagBuilder("label");
         TagBuilder labelView = new TagBuilder("div");
         TagBuilder divObjetos = new TagBuilder("div");
-        TagBuilder div = new TagBuilder("span");
+        TagBuilder span = new TagBuilder("span");
 
         string labelForAttr = "";
 
-        div.Attributes.Add("data-name", this.name);
-        div.Attributes.Add("data-what", "input");
+        span.Attributes.Add("data-name", this.name);
+        span.Attributes.Add("data-what", "input");
         // Generic types have names like "Number`1", so everything from the backtick on is dropped,
         // leaving "Number".
-        div.Attributes.Add("data-type", this.GetType().Name.Split('`')[0]);
+        span.Attributes.Add("data-type", this.GetType().Name.Split('`')[0]);
 
         if (this.options != null)
         {
@@ -78,11 +78,11 @@ public abstract class InputBase : IHtmlString
             {
                 // Adding an attribute that already exists on the span throws; option keys must not
                 // repeat data-name, data-what or data-type.
-                div.Attributes.Add(attribute.Key, attribute.Value);
+                span.Attributes.Add(attribute.Key, attribute.Value);
             }
         }
 
-        form.AddCssClass("input");
+        divInput.AddCssClass("input");
         divCaption.AddCssClass("caption");
 
         if (this.GetType() == typeof(Input.CheckBox))
@@ -100,7 +100,7 @@ public abstract class InputBase : IHtmlString
         labelView.AddCssClass("field-validation");
 
         // Render runs before the label is built, since only Render supplies the "for" id.
-        divObjetos.InnerHtml += this.Render(div, out labelForAttr);
+        divObjetos.InnerHtml += this.Render(span, out labelForAttr);
 
         if (!String.IsNullOrEmpty(labelForAttr))
         {
@@ -128,20 +128,20 @@ public abstract class InputBase : IHtmlString
         // puts the caption before the controls.
         if (this.GetType() == typeof(Input.CheckBox) && !this.first)
         {
-            form.InnerHtml += divObjetos.ToString();
-            form.InnerHtml += divCaption.ToString();
+            divInput.InnerHtml += divObjetos.ToString();
+            divInput.InnerHtml += divCaption.ToString();
         }
         else
         {
-            form.InnerHtml += divCaption.ToString();
-            form.InnerHtml += divObjetos.ToString();
+            divInput.InnerHtml += divCaption.ToString();
+            divInput.InnerHtml += divObjetos.ToString();
         }
 
-        form.InnerHtml += labelView.ToString();
+        divInput.InnerHtml += labelView.ToString();
 
-        div.InnerHtml += form.ToString();
+        span.InnerHtml += divInput.ToString();
 
-        return new MvcHtmlString(div.ToString()).ToString();
+        return new MvcHtmlString(span.ToString()).ToString();
     }
 
     #endregion
