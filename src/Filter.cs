@@ -123,8 +123,8 @@ public static class Filter
                 exprRightDate = ExpressionUtil.RewriteParameter(exprRightDate, exprRightDate.Parameters[0], exprLeftDate.Parameters[0]);
                 // Expression.And builds a bitwise And node, which over two bool operands gives the
                 // same truth value as AndAlso but without short-circuiting.
-                var rightBody = Expression.And(exprLeftDate.Body, exprRightDate.Body);
-                var newlambda = Expression.Lambda<Func<T, bool>>(rightBody, exprLeftDate.Parameters[0]);
+                var body = Expression.And(exprLeftDate.Body, exprRightDate.Body);
+                var newlambda = Expression.Lambda<Func<T, bool>>(body, exprLeftDate.Parameters[0]);
                 return newlambda;
             }
         }
@@ -338,8 +338,8 @@ public static class Filter
                 // Rebinds the right body to the left lambda's parameter so the joined lambda has
                 // one parameter.
                 exprRightNumber = ExpressionUtil.RewriteParameter(exprRightNumber, exprRightNumber.Parameters[0], exprLeftNumber.Parameters[0]);
-                var rightBody = Expression.And(exprLeftNumber.Body, exprRightNumber.Body);
-                var newlambda = Expression.Lambda<Func<T, bool>>(rightBody, exprLeftNumber.Parameters[0]);
+                var body = Expression.And(exprLeftNumber.Body, exprRightNumber.Body);
+                var newlambda = Expression.Lambda<Func<T, bool>>(body, exprLeftNumber.Parameters[0]);
                 return newlambda;
             }
         }
