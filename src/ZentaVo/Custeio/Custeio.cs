@@ -80,8 +80,7 @@ namespace ZentaVo.Custeio
             // product code from the order whose number equals Doc1.
             foreach (CusteioMovimentacao movimentacao in Movimentacoes.Where(e => e.IdOF <= 0 && e.TipoDoc1.Equals("OF")).ToList())
             {
-                CusteioMovimentacao mov = movimentacao;
-                var aux = db.OrdensFabricacoes.Where(e => e.NumeroOf == mov.Doc1)
+                var aux = db.OrdensFabricacoes.Where(e => e.NumeroOf == movimentacao.Doc1)
                     .Select(p => new {
                         OpId = p.OpId,
                         CodItem = p.CodItem
