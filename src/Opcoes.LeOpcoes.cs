@@ -19,11 +19,11 @@ using ZentaVo.Models;
                 // Holds every code stored for the company, requested or not. The blocks below only
                 // check this list, not codigos.
                 List<string> opcoesLidas = new List<string> ();
-                // codigos.Contains inside the query becomes an IN list on the database side. The
-                // filter on _empresa keeps rows from other companies from being applied or counted
-                // as read. If codigos is empty, no row matches and no stored value is applied.
+                // The filter on _empresa keeps rows from other companies from being applied or
+                // counted as read. Only the rows of codigos are applied, so if codigos is empty no
+                // stored value is applied.
                 var opcoes = from x in contexto.Opcoes
-                             where x.CodigoEmpresa == this._empresa && codigos.Contains(x.Codigo)
+                             where x.CodigoEmpresa == this._empresa
                              select new { Codigo = x.Codigo, Valor = x.Valor };
                 // ToList runs the query once and ends the reader before ConverteBD runs for each
                 // row. If a code is stored twice for the company, both rows are applied and the
@@ -33,11 +33,9 @@ using ZentaVo.Models;
                     opcoesLidas.Add(opt.Codigo);
                     // Stored values go through ConverteBD. The default branches below set the
                     // properties directly instead.
-                    ConverteBD(opt.Codigo, opt.Valor);
+                    if (codigos.Contains(opt.Codigo))
+                        ConverteBD(opt.Codigo, opt.Valor);
                 }
-                opcoesLidas.AddRange((from x in contexto.Opcoes
-                                      where x.CodigoEmpresa == this._empresa
-                                      select x.Codigo).ToList());
 
                 // Each block follows the same pattern. Add only queues the insert, and the
                 // property is set to the same value written into the row, so this call and later
