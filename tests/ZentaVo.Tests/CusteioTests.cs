@@ -94,13 +94,15 @@ namespace ZentaVo.Tests
         public void CusteioValuesStockAndOFsOfTheMonth()
         {
             var atividade = new AtividadeOrdemFabricacao { IdAtividade = 100, IdOf = 1, CodItem = "PA", CodCentroTrabalho = "CT1" };
-            // Cost centre 10 is direct ("D"), 20 indirect ("I"); work centre CT1 belongs to 10.
+            // Cost centre 10 is direct ("D"), 20 indirect ("I"); work centre CT1 belongs to 10,
+            // CT2 to 20.
             Grava(new CentroCusto { Id = 10, CodEmpresa = 1, TipoCusteio = "D" }, new CentroCusto { Id = 20, CodEmpresa = 1, TipoCusteio = "I" },
-                new CentroTrabalho { Codigo = "CT1", CodCentroCustos = 10 }, atividade,
+                new CentroTrabalho { Codigo = "CT1", CodCentroCustos = 10 }, new CentroTrabalho { Codigo = "CT2", CodCentroCustos = 20 }, atividade,
                 // Hours of type "X" from the January closing date up to, not including, the
-                // February one: 20 h on OF 1. The 8 h on the closing date and the 10 h of type
-                // "P" don't count.
+                // February one: 20 h on OF 1. The 8 h on the closing date, the 10 h of type "P"
+                // and the 5 h on CT2, whose centre is not direct, don't count.
                 new ApontamentoHora { Id = 1, CodCT = "CT1", IdEmpresa = 1, Data = new DateTime(2024, 2, 10), Tipo1 = "X", DurAt = 20, AtividadeOrdemFabricacao = atividade },
+                new ApontamentoHora { Id = 4, CodCT = "CT2", IdEmpresa = 1, Data = new DateTime(2024, 2, 11), Tipo1 = "X", DurAt = 5, AtividadeOrdemFabricacao = atividade },
                 new ApontamentoHora { Id = 2, CodCT = "CT1", IdEmpresa = 1, Data = Fevereiro, Tipo1 = "X", DurAt = 8, AtividadeOrdemFabricacao = atividade },
                 new ApontamentoHora { Id = 3, CodCT = "CT1", IdEmpresa = 1, Data = new DateTime(2024, 2, 12), Tipo1 = "P", DurAt = 10, AtividadeOrdemFabricacao = atividade },
                 // Indirect pool: debits 400 less credits 100 on centre 20 = 300 (the 1000 with an

@@ -239,9 +239,10 @@ namespace ZentaVo.Custeio
 
             foreach (var CentroCustoOf in horasProdutivasOf)
             {
-                decimal custoHora = CentrosCustos.Where(e => e.Id == CentroCustoOf.IdCC).SingleOrDefault().CustoHora;
-                // With 10 hours at a rate of 25 and 4 hours at a rate of 30, the OF gets 250 + 120
-                // = 370.
+                decimal custoHora = CentrosCustos.Where(e => e.Id == CentroCustoOf.IdCC).SingleOrDefault()?.CustoHora ?? 0;
+                // Hours on a cost centre that is not direct have no rate in CentrosCustos and add
+                // no labour. With 10 hours at a rate of 25 and 4 hours at a rate of 30, the OF gets
+                // 250 + 120 = 370.
                 valorOf += custoHora * CentroCustoOf.TotalHoras;
             }
             db.Dispose();
@@ -508,9 +509,6 @@ namespace ZentaVo.Custeio
             {
                 // All new rows for both tables are saved together in one SaveChanges call.
                 db.SaveChanges();
-            }
-            catch (InvalidOperationException)
-            {
             }
             finally
             {
