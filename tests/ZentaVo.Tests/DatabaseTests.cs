@@ -61,7 +61,7 @@ namespace ZentaVo.Tests
         }
 
         [Fact]
-        public void GetNomeAndGetCodigoFindOneContactOrGiveNull()
+        public void GetNomeAndGetCodigoFindOneContactGiveNullForNoneAndThrowForSeveral()
         {
             long ana = Insert("ana");
             Insert("bruno");
@@ -70,7 +70,7 @@ namespace ZentaVo.Tests
             Assert.Null(Contatos.GetNome(99));
             Assert.Equal(ana, Contatos.GetCodigo("ana"));
             Assert.Null(Contatos.GetCodigo("carla"));
-            Assert.Null(Contatos.GetCodigo("bruno"));
+            Assert.Throws<InvalidOperationException>(() => Contatos.GetCodigo("bruno"));
         }
 
         [Fact]

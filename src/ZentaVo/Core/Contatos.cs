@@ -74,32 +74,17 @@ namespace ZentaVo.Core
         {
 
             Entities db = new Entities();
-            try
-            {
-                // Any failure, including no match, several matches or a database error, yields
-                // null.
-                return db.Contatos.Where(x => x.Codigo == codigo).Select(x => x.Nome).Single();
-            }
-            catch
-            {
-                return null;
-            }
+            // No match yields null; a database error reaches the caller.
+            return db.Contatos.Where(x => x.Codigo == codigo).Select(x => x.Nome).SingleOrDefault();
 
         }
 
         public static long? GetCodigo(string nome)
         {
             var db = new Entities();
-            try
-            {
-                // Names are not unique here; two contacts with the same name make Single throw and
-                // return null.
-                return db.Contatos.Where(x => x.Nome == nome).Select(x => x.Codigo).Single();
-            }
-            catch
-            {
-                return null;
-            }
+            // No match yields null; names are not unique here, and two contacts with the same name
+            // make SingleOrDefault throw, as does a database error.
+            return db.Contatos.Where(x => x.Nome == nome).Select(x => (long?)x.Codigo).SingleOrDefault();
         }
     }
 }
